@@ -296,6 +296,7 @@ namespace ContinuePrintExample
 			this.linkLabel.TabIndex = 7;
 			this.linkLabel.TabStop = true;
 			this.linkLabel.Text = "http://www.vendor.example/dotnet/printsuite/";
+			this.linkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler( this.linkLabel_LinkClicked );
 			// 
 			// labelDescription
 			// 
