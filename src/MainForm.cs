@@ -70,6 +70,7 @@ namespace ContinuePrintExample
 			finally
 			{
 				if( font!=null ) font.Dispose(); 
+				sf.Dispose();
 			}
 
 			// Past round 8, hand over to the next provider; otherwise repeat on this page while
@@ -119,6 +120,7 @@ namespace ContinuePrintExample
 			finally
 			{
 				if( font!=null ) font.Dispose(); 
+				sf.Dispose();
 			}
 
 			if( e.ProviderContent>8 ) e.ContinuePrint = ContinuePrint.NextContent; 
@@ -166,6 +168,7 @@ namespace ContinuePrintExample
 			finally
 			{
 				if( font!=null ) font.Dispose(); 
+				sf.Dispose();
 			}
 
 			if( e.ProviderContent>8 ) e.ContinuePrint = ContinuePrint.NextContent; 
